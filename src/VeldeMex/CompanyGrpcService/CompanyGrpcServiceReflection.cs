@@ -23,15 +23,15 @@ namespace VeldeMex.CompanyGrpcService {
       // back unchanged.
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
-            "ChhDb21wYW55R3JwY1NlcnZpY2UucHJvdG8SH1JvYm9saXphR3JwYy5Db21w",
-            "YW55R3JwY1NlcnZpY2UaIU1lc3NhZ2VzL0NvbXBhbnlHcnBjTWVzc2FnZS5w",
-            "cm90bzKnAgoSQ29tcGFueUdycGNTZXJ2aWNlEpkBChZHZXRDb21wYW55TGlz",
-            "dEJ5SURMaXN0Ej4uUm9ib2xpemFHcnBjLkNvbXBhbnlHcnBjTWVzc2FnZS5H",
-            "ZXRDb21wYW55TGlzdEJ5SURMaXN0UmVxdWVzdBo/LlJvYm9saXphR3JwYy5D",
-            "b21wYW55R3JwY01lc3NhZ2UuR2V0Q29tcGFueUxpc3RCeUlETGlzdFJlc3Bv",
-            "bnNlEnUKCkdldENvbXBhbnkSMi5Sb2JvbGl6YUdycGMuQ29tcGFueUdycGNN",
-            "ZXNzYWdlLkdldENvbXBhbnlSZXF1ZXN0GjMuUm9ib2xpemFHcnBjLkNvbXBh",
-            "bnlHcnBjTWVzc2FnZS5HZXRDb21wYW55UmVzcG9uc2ViBnByb3RvMw=="));
+            "ChhDb21wYW55R3JwY1NlcnZpY2UucHJvdG8SG1ZlbGRlTWV4LkNvbXBhbnlH",
+            "cnBjU2VydmljZRohTWVzc2FnZXMvQ29tcGFueUdycGNNZXNzYWdlLnByb3Rv",
+            "MpcCChJDb21wYW55R3JwY1NlcnZpY2USkQEKFkdldENvbXBhbnlMaXN0QnlJ",
+            "RExpc3QSOi5WZWxkZU1leC5Db21wYW55R3JwY01lc3NhZ2UuR2V0Q29tcGFu",
+            "eUxpc3RCeUlETGlzdFJlcXVlc3QaOy5WZWxkZU1leC5Db21wYW55R3JwY01l",
+            "c3NhZ2UuR2V0Q29tcGFueUxpc3RCeUlETGlzdFJlc3BvbnNlEm0KCkdldENv",
+            "bXBhbnkSLi5WZWxkZU1leC5Db21wYW55R3JwY01lc3NhZ2UuR2V0Q29tcGFu",
+            "eVJlcXVlc3QaLy5WZWxkZU1leC5Db21wYW55R3JwY01lc3NhZ2UuR2V0Q29t",
+            "cGFueVJlc3BvbnNlYgZwcm90bzM="));
       // The message file's descriptor must be listed as a dependency because the service methods
       // take and return types declared there. The null arguments mean this file generates no
       // message or enum classes of its own, only the service definition.
